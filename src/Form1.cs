@@ -218,10 +218,13 @@ namespace povGlobeControl
         private void btnOpenImg_Click(object sender, EventArgs e)
         {
             Bitmap original = new Bitmap(textBox1.Text);
+            Bitmap previous = bmpOriginal;
             // Scaled to exactly 80×40 to pass ConvertBitmap's size check. Aspect ratio is not
             // kept.
             bmpOriginal = new Bitmap(original, new System.Drawing.Size(80, 40));
             picRealPrev.Image = bmpOriginal;
+            original.Dispose();
+            previous.Dispose();
         }
 
         /// <summary>
