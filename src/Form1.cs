@@ -247,7 +247,7 @@ namespace povGlobeControl
                 for (int i = 0; i < 40; i++)
                 {
                     // i counts up from the bottom row, so i = 0 is y = 39.
-                    Color p = bmp.GetPixel(j, 39 - i); ;
+                    Color p = bmp.GetPixel(j, 39 - i);
                     int r, g, b;
                     b = g = r = 0;
                     if (p.G >= Gcutoff) g = 1;
@@ -300,7 +300,7 @@ namespace povGlobeControl
                 {
                     // Uses the same bottom-up order and packing as ConvertBitmap, so the hex
                     // matches what Write sends.
-                    Color p = bmp.GetPixel(j, bmp.Height-1-i); ;
+                    Color p = bmp.GetPixel(j, bmp.Height-1-i);
                     int r, g, b;
                     // Any channel value of 128 or more becomes 1, so this expects an image that
                     // already has only 0 or 255 per channel.
@@ -310,7 +310,7 @@ namespace povGlobeControl
 
                     // The character chosen from this value only feeds the text sketch after each
                     // line. It does not affect the hex words.
-                    double luminosity = 0.21 * (double)r + 0.72 * (double)b + 0.07 * (double)g;
+                    double luminosity = 0.21 * r + 0.72 * b + 0.07 * g;
                     char charToWrite = ' ';
                     if (luminosity < 0.001)
                     {
